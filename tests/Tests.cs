@@ -18,12 +18,12 @@ public class Tests
     [Fact]
     public void ZWCADForum()
     {
-        Check(new PaletteSetDemo().Test_PaletteSetEvent, "ZWCAD Forum");
+        Check(new PaletteSetDemo().ZWCADForum, "ZWCAD Forum");
     }
 
     [Fact]
     public void OnlineSupport()
     {
-        Check(new PaletteSetDemo().Test_PaletteSetEvent1, "Technischer Support");
+        Check(new PaletteSetDemo().OnlineSupport, "Technischer Support");
     }
 }

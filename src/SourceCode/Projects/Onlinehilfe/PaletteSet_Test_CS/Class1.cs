@@ -12,7 +12,7 @@ namespace PaletteSetTest
         static private PaletteSet_Test.UserControl1 ucOnline = null;
 
         [CommandMethod("ZWCADForum")]
-        public void Test_PaletteSetEvent()
+        public void ZWCADForum()
         {
             ShowPs();
             if (ucForum.webBrowser1.Url == null ||  ucForum.webBrowser1.Url.ToString() != "https://ww3.cad.de/cgi-bin/ubb/forumdisplay.cgi?action=topics&number=533")
@@ -22,7 +22,7 @@ namespace PaletteSetTest
             _ps.Activate(0);
         }
         [CommandMethod("OnlineSupport")]
-        public void Test_PaletteSetEvent1()
+        public void OnlineSupport()
         {
             ShowPs();
             if (ucOnline.webBrowser1.Url == null || ucOnline.webBrowser1.Url.ToString() != "https://www.zwsoft.com/lp/de/zwcad/feedback")
